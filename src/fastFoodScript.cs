@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using UnityEngine.Animations;
 
 /// <summary>
 /// Fast-food dialogue with four prompts. The stage is read from the index fields of the three
