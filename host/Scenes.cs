@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+
+/// <summary>
+/// Builds each scene's objects, as the scene file would hold them, and sets their serialized
+/// fields before Awake.
+/// </summary>
+static class Scenes
+{
+    internal static void Register()
+    {
+        Engine.scenes["Menu"] = Menu;
+        Engine.scenes["skin"] = Skin;
+        Engine.scenes["level1"] = Level1;
+        Engine.scenes["oral"] = Oral;
+    }
+
+    // Sets serialized fields by name: pairs of a field's name and its value.
+    static T Set<T>(T component, params object[] pairs)
+    {
+        for (var i = 0; i < pairs.Length; i += 2)
+        {
+            var field = typeof(T).GetField((string)pairs[i], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            field.SetValue(component, pairs[i + 1]);
+        }
+        return component;
+    }
+
+    // The seven character prefabs, as pairs of the spawn scripts' field names and the prefabs.
+    static object[] Characters()
+    {
+        var pairs = new List<object>();
+        foreach (var name in new[] { "men", "girl", "remy", "pirate", "warrok", "granny", "eve" })
+        {
+            var prefab = Engine.Asset(new GameObject(name));
+            prefab.tag = "Player";
+            prefab.AddComponent<Collider>();
+            pairs.Add(name);
+            pairs.Add(prefab);
+        }
+        return pairs.ToArray();
+    }
+
+    static void Menu()
+    {
+        var canvas = new GameObject("Canvas");
+        var panelMenu = new GameObject("PanelMenu");
+        var panelCharacter = new GameObject("PanelCharacter");
+        panelCharacter.SetActive(false);
+        Set(canvas.AddComponent<MenuScript>(), "panelCharacter", panelCharacter, "panelMenu", panelMenu);
+    }
+
+    static void Skin()
+    {
+        var canvas = new GameObject("Canvas");
+        Set(canvas.AddComponent<ChooseSkinScript>(), "Panel1", new GameObject("Panel1"), "Panel2", new GameObject("Panel2"),
+            "Panel3", new GameObject("Panel3"), "Panel4", new GameObject("Panel4"));
+    }
+
+    static void Level1()
+    {
+        Set(new GameObject("Spawn").AddComponent<SpawnScript>(), Characters());
+        new GameObject("SkinDoor").AddComponent<SkinScript>();
+        new GameObject("OralDoor").AddComponent<OralScript>();
+        new GameObject("VerbDoor").AddComponent<VerbScript>();
+        new GameObject("SchoolExit").AddComponent<QuitSchoolScript>();
+    }
+
+    static void Oral()
+    {
+        Set(new GameObject("Spawn").AddComponent<SpawnOral>(), Characters());
+        new GameObject("Exit").AddComponent<QuitOral>();
+    }
+}
