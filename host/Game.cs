@@ -160,12 +160,16 @@ public class Game
             var field = shown.GetComponent<InputField>();
             if (field != null)
             {
-                line += " input \"" + field.text + "\"" + (field.interactable ? "" : " locked");
+                line += " input \"" + field.text + "\"";
             }
             var image = shown.GetComponent<Image>();
             if (image != null)
             {
                 line += " " + ColorName(image.color);
+            }
+            if (field != null && !field.interactable)
+            {
+                line += " locked";
             }
             output.WriteLine(line);
         }

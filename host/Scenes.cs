@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Builds each scene's objects, as the scene file would hold them, and sets their serialized
@@ -14,6 +15,9 @@ static class Scenes
         Engine.scenes["skin"] = Skin;
         Engine.scenes["level1"] = Level1;
         Engine.scenes["oral"] = Oral;
+        Engine.scenes["VerbScene"] = VerbMenu;
+        Engine.scenes["learnVerbs"] = VerbMenu;
+        Engine.scenes["allVerbs"] = AllVerbs;
     }
 
     // Sets serialized fields by name: pairs of a field's name and its value.
@@ -71,5 +75,29 @@ static class Scenes
     {
         Set(new GameObject("Spawn").AddComponent<SpawnOral>(), Characters());
         new GameObject("Exit").AddComponent<QuitOral>();
+    }
+
+    static void VerbMenu()
+    {
+        new GameObject("Canvas").AddComponent<VerbMenuScript>();
+    }
+
+    // Each answer field is named and tagged by the word that it expects.
+    static void AllVerbs()
+    {
+        var camera = new GameObject("Main Camera");
+        var score = new GameObject("Score").AddComponent<Text>();
+        score.text = "Score: 0";
+        var rewards = new[] { new GameObject("Reward1"), new GameObject("Reward2"), new GameObject("Reward3") };
+        Set(camera.AddComponent<VerbScoreScript>(), "score", score, "liste", rewards);
+        VerbMenu();
+        foreach (var word in new[] { "did", "done", "faire", "go", "gone", "aller", "reveiller", "ecrire" })
+        {
+            var field = new GameObject(word);
+            field.tag = word;
+            field.AddComponent<InputField>();
+            field.AddComponent<Image>();
+            field.AddComponent<TestVerbScript>();
+        }
     }
 }
