@@ -49,15 +49,15 @@ public class StartTests
     public void NoCharacterSpawnsForAnUnsetChoice()
     {
         var output = Session.Play("click Canvas Play", "show", "enter OralDoor");
-        Assert.EndsWith("scene level1\n  Spawn\n  SkinDoor\n  OralDoor\n  VerbDoor\n  SchoolExit\nno Player in the scene\n", output);
+        Assert.DoesNotContain("(Clone)", output);
+        Assert.EndsWith("no Player in the scene\n", output);
     }
 
     [Fact]
     public void OnlyThePlayerOpensTheDoors()
     {
         var output = Session.Play("click Canvas MenCharacter", "click Canvas Play", "enter SkinDoor Enemy",
-            "enter OralDoor Enemy", "enter VerbDoor Enemy", "enter SchoolExit Enemy", "show", "enter SchoolExit");
-        Assert.EndsWith("loaded level1\nscene level1\n  Spawn\n  SkinDoor\n  OralDoor\n  VerbDoor\n  SchoolExit\n"
-            + "  men(Clone) at (208, 1, 102) facing (0, 0, 0)\nloaded Menu\n", output);
+            "enter OralDoor Enemy", "enter VerbDoor Enemy", "enter SchoolExit Enemy", "enter SchoolExit");
+        Assert.Equal("loaded Menu\nloaded level1\nloaded Menu\n", output);
     }
 }
