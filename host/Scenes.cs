@@ -69,8 +69,8 @@ static class Scenes
         new GameObject("OralDoor").AddComponent<OralScript>();
         new GameObject("VerbDoor").AddComponent<VerbScript>();
         new GameObject("SchoolExit").AddComponent<QuitSchoolScript>();
-        Shop(new GameObject("malcom").AddComponent<fastFoodScript>(), "FastFood", 4, 8, 5, typeof(button1), typeof(button2), typeof(button3));
-        Shop(new GameObject("liam").AddComponent<petShopScript>(), "PetShop", 6, 12, 7, typeof(btn1PetShop), typeof(btn2PetShop), typeof(btn3PetShop));
+        Shop(new GameObject("malcom").AddComponent<fastFoodScript>(), "FastFood", "fast food", 4, 8, 5, typeof(button1), typeof(button2), typeof(button3));
+        Shop(new GameObject("liam").AddComponent<petShopScript>(), "PetShop", "pet shop", 6, 12, 7, typeof(btn1PetShop), typeof(btn2PetShop), typeof(btn3PetShop));
     }
 
     // Numbered placeholders in place of the game's texts and clips.
@@ -87,28 +87,23 @@ static class Scenes
     // A shop dialogue on its speaker, which is made before the panel, the three answer texts and
     // the three buttons, so that each frame it reads the buttons' progress before they read it
     // back. Its index starts at -1, the idle value, until the player walks in.
-    static void Shop(MonoBehaviour dialogue, string shop, int right, int wrong, int clips, params System.Type[] buttons)
+    static void Shop(MonoBehaviour dialogue, string shop, string words, int right, int wrong, int clips, params System.Type[] buttons)
     {
         var speaker = dialogue.gameObject;
         speaker.AddComponent<AudioSource>();
-        var words = shop == "FastFood" ? "fast food" : "pet shop";
-        var panel = new GameObject(shop + "Panel");
-        var texts = new Text[3];
-        var error = new AudioClip(words + " error clip");
+        var fields = new List<object> { "panel", new GameObject(shop + "Panel"), "index", -1,
+            "correctAnswer", Numbered(words + " right", right), "badAnswers", Numbered(words + " wrong", wrong),
+            "clip", System.Array.ConvertAll(Numbered(words + " clip", clips), name => new AudioClip(name)) };
         for (var i = 0; i < 3; i++)
         {
-            texts[i] = new GameObject(shop + "Text" + (i + 1)).AddComponent<Text>();
+            fields.AddRange(new object[] { "button" + (i + 1), new GameObject(shop + "Text" + (i + 1)).AddComponent<Text>() });
         }
-        var fields = new List<object> { "panel", panel, "index", -1, "correctAnswer", Numbered(words + " right", right),
-            "badAnswers", Numbered(words + " wrong", wrong) };
-        var clipNames = Numbered(words + " clip", clips);
-        fields.Add("clip");
-        fields.Add(System.Array.ConvertAll(clipNames, name => new AudioClip(name)));
+        var error = new AudioClip(words + " error clip");
         for (var i = 0; i < 3; i++)
         {
             var button = new GameObject(shop + "Button" + (i + 1));
             Set(button.Add((Component)System.Activator.CreateInstance(buttons[i])), "clip", error, speaker.name, speaker);
-            fields.AddRange(new object[] { "button" + (i + 1), texts[i], "btn" + (i + 1), button.AddComponent<Button>() });
+            fields.AddRange(new object[] { "btn" + (i + 1), button.AddComponent<Button>() });
         }
         Set(dialogue, fields.ToArray());
     }

@@ -49,7 +49,7 @@ namespace UnityEngine
         // Runs the routine at once up to its first yield; the engine's frames go on with it.
         public void StartCoroutine(IEnumerator routine)
         {
-            Engine.Start(routine);
+            Engine.StartRoutine(routine);
         }
     }
 }

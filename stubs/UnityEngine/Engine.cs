@@ -47,7 +47,7 @@ namespace UnityEngine
             return gameObject;
         }
 
-        internal static void Start(IEnumerator body)
+        internal static void StartRoutine(IEnumerator body)
         {
             var routine = new Routine { body = body };
             if (Step(routine))
