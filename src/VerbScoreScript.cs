@@ -27,9 +27,8 @@ public class VerbScoreScript : MonoBehaviour
     {
         point += points;
         score.text = "Score: " + point;
-        // Rewards unlock only when the score lands exactly on the threshold; a total that steps
-        // past it unlocks nothing, and later thresholds are never reached.
-        if (point == limiteScore && indexListe < liste.Length)
+        // A reward unlocks when the score reaches or steps past the threshold.
+        if (point >= limiteScore && indexListe < liste.Length)
         {
             liste[indexListe].SetActive(true);
             // Thresholds run 240, 540, 840 and onward, one reward each, in array order.
