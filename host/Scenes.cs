@@ -128,7 +128,12 @@ static class Scenes
         var rewards = new[] { new GameObject("Reward1"), new GameObject("Reward2"), new GameObject("Reward3") };
         Set(camera.AddComponent<VerbScoreScript>(), "score", score, "liste", rewards);
         VerbMenu();
-        foreach (var word in new[] { "did", "done", "faire", "go", "gone", "aller", "reveiller", "ecrire" })
+        var words = new[] { "did", "done", "faire", "go", "gone", "aller", "bit", "bite", "mordre", "send", "sent", "shone",
+            "briller", "show", "shown", "montrer", "sing", "sang", "sung", "chanter", "sit", "sat", "slew", "slain", "tuer",
+            "sleep", "slept", "dormir", "speak", "spoke", "parler", "spin", "spun", "stuck", "coller", "take", "took",
+            "prendre", "teach", "taught", "threw", "thrown", "jeter", "wake", "woken", "reveiller", "wear", "wore", "worn",
+            "write", "wrote", "ecrire", "etre", "borne", "bidden", "burnt", "dessiner", "preter", "dechirer", "epeler" };
+        foreach (var word in words)
         {
             var field = new GameObject(word);
             field.tag = word;

@@ -24,10 +24,10 @@ public class TestVerbScript : MonoBehaviour
 		var answerInput = GetComponent<InputField>();
 
 		// Branches are tested from top to bottom and the first match wins. Each answer branch
-		// needs both the GameObject's tag and the typed text to equal the same word, so the tag on
-		// each field holds its expected answer. A tag must exist in the project's Tag Manager
-		// before a field can carry it. A field whose tag has no branch below can turn green only
-		// through the text-only alternatives; any other non-empty text turns it red.
+		// needs the GameObject's tag to equal its word and the typed text to equal that word or
+		// one of the other spellings the branch names, so the tag on each field holds its expected
+		// answer. A tag must exist in the project's Tag Manager before a field can carry it. A
+		// field whose tag has no branch below never turns green; any non-empty text turns it red.
 		if (answerInput.tag == "did" && answerInput.text == "did")
 		{
 			// Green marks a right answer. If the field uses a colour-tint transition, its state
@@ -329,7 +329,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if (answerInput.tag == "thrawn" && answerInput.text == "thrawn")
+		else if (answerInput.tag == "thrown" && answerInput.text == "thrown")
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -357,7 +357,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "reveiller" && answerInput.text == "reveiller")|| (answerInput.text == "réveiller"))
+		else if (answerInput.tag == "reveiller" && (answerInput.text == "reveiller" || answerInput.text == "réveiller"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -399,7 +399,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if (answerInput.tag == "ecrire" && answerInput.text == "ecrire" || answerInput.text == "écrire")
+		else if (answerInput.tag == "ecrire" && (answerInput.text == "ecrire" || answerInput.text == "écrire"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -479,7 +479,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if (answerInput.tag == "etre" && answerInput.text == "etre" || answerInput.text == "être")
+		else if (answerInput.tag == "etre" && (answerInput.text == "etre" || answerInput.text == "être"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -500,7 +500,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "borne" && answerInput.text == "borne")||(answerInput.text == "born"))
+		else if (answerInput.tag == "borne" && (answerInput.text == "borne" || answerInput.text == "born"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -584,7 +584,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "bidden" && answerInput.text == "bidden")||(answerInput.text == "bid"))
+		else if (answerInput.tag == "bidden" && (answerInput.text == "bidden" || answerInput.text == "bid"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -689,7 +689,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "burnt" && answerInput.text == "burnt")||(answerInput.text == "burned"))
+		else if (answerInput.tag == "burnt" && (answerInput.text == "burnt" || answerInput.text == "burned"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -843,7 +843,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "dessiner" && answerInput.text == "dessiner")||(answerInput.text == "tirer"))
+		else if (answerInput.tag == "dessiner" && (answerInput.text == "dessiner" || answerInput.text == "tirer"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -1375,7 +1375,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "preter" && answerInput.text == "preter")|| (answerInput.text == "prêter"))
+		else if (answerInput.tag == "preter" && (answerInput.text == "preter" || answerInput.text == "prêter"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -1510,7 +1510,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if ((answerInput.tag == "dechirer" && answerInput.text == "dechirer")|| (answerInput.text == "déchirer"))
+		else if (answerInput.tag == "dechirer" && (answerInput.text == "dechirer" || answerInput.text == "déchirer"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);
@@ -1748,7 +1748,7 @@ public class TestVerbScript : MonoBehaviour
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
 		}
-		else if (answerInput.tag == "epeler" && answerInput.text == "epeler" || answerInput.text == "épeler" ||answerInput.text=="orthographier")
+		else if (answerInput.tag == "epeler" && (answerInput.text == "epeler" || answerInput.text == "épeler" || answerInput.text == "orthographier"))
 		{
 			GetComponent<Image>().color = Color.green;
 			Debug.Log("answer = " + answerInput.text);

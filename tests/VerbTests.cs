@@ -47,6 +47,28 @@ public class VerbTests
         Assert.Contains("  reveiller input \"réveiller\" green\n", output);
     }
 
+    // Each other spelling counts in the field of its own verb, and turns any other field red.
+    [Fact]
+    public void OtherSpellingsCountOnlyInTheirOwnField()
+    {
+        string[] own = { "borne born", "bidden bid", "burnt burned", "dessiner tirer", "reveiller réveiller", "ecrire écrire",
+            "etre être", "preter prêter", "dechirer déchirer", "epeler épeler", "thrown thrown" };
+        string[] others = { "did", "done", "faire", "go", "gone", "aller", "bit", "bite", "mordre", "send", "sent" };
+        var alternatives = own.Take(10).Select(pair => pair.Split(' ')[1]).Append("orthographier").ToArray();
+        var output = Practise(own.Select(pair => "type " + pair)
+            .Concat(alternatives.Select((word, i) => "type " + others[i] + " " + word)).Append("show").ToArray());
+        foreach (var pair in own)
+        {
+            var words = pair.Split(' ');
+            Assert.Contains("  " + words[0] + " input \"" + words[1] + "\" green\n", output);
+        }
+        for (var i = 0; i < alternatives.Length; i++)
+        {
+            Assert.Contains("  " + others[i] + " input \"" + alternatives[i] + "\" red locked\n", output);
+        }
+        Assert.Contains("  Score \"Score: 110\"\n", output);
+    }
+
     [Fact]
     public void RewardsStartHiddenAndShowAt240And540()
     {
