@@ -4,9 +4,9 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// Checks a single answer field of the verb drill. The GameObject's tag names the word that counts
-/// as right. A right answer turns the field green and reports to the VerbScoreScript on "Main
-/// Camera". A wrong answer turns it red, locks it and reports a miss. An empty field goes back to
-/// white.
+/// as right. A right answer turns the field green, locks it and reports to the VerbScoreScript on
+/// "Main Camera". A wrong answer turns it red, locks it and reports a miss. An empty field goes back
+/// to white.
 /// </summary>
 public class TestVerbScript : MonoBehaviour
 {
@@ -34,8 +34,8 @@ public class TestVerbScript : MonoBehaviour
 			// tint is multiplied over this colour, so a locked field shows the disabled tint on
 			// top of it.
 			GetComponent<Image>().color = Color.green;
-			// Only this branch also locks the field after a right answer. In every other answer
-			// branch the field stays interactable after turning green.
+			// A right answer locks its field; the line after the branches does the same for every
+			// other right answer.
 			GetComponent<InputField>().interactable = false;
 			// GameObject.Find searches by name on every call and finds only active objects. If no
 			// active object is named exactly "Main Camera", or it has no VerbScoreScript, this
@@ -49,7 +49,6 @@ public class TestVerbScript : MonoBehaviour
 		}
 		else if (answerInput.tag == "done" && answerInput.text == "done")
 		{
-			// Unlike the "did" branch, this field is left interactable after it turns green.
 			GetComponent<Image>().color = Color.green;
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().VerbScore(10);
 			GameObject.Find("Main Camera").GetComponent<VerbScoreScript>().LoseVerb(false);
@@ -2088,8 +2087,8 @@ public class TestVerbScript : MonoBehaviour
 			// "sang" fails, since the "sung" branch also needs the "sung" tag.
 			GetComponent<Image>().color = Color.red;
 			// Locking stops the learner from editing the field again, so one wrong entry sends
-			// LoseVerb(true) once. Within this class, only the empty-text branch sets interactable
-			// back to true.
+			// LoseVerb(true) once. Within this class, only an empty field is set back to
+			// interactable.
 			GetComponent<InputField>().interactable = false;
 			// A wrong answer calls LoseVerb(true) and never VerbScore, so no points are sent for
 			// it.
@@ -2097,6 +2096,9 @@ public class TestVerbScript : MonoBehaviour
 
 
 		}
+		// Every answer, right or wrong, locks its field, so finishing the edit of a right field
+		// again sends no second VerbScore(10); only an empty field takes input again.
+		GetComponent<InputField>().interactable = answerInput.text == string.Empty;
 
 
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 // The verb corner: its menu, the practice fields, the score and the rewards.
@@ -23,11 +24,11 @@ public class VerbTests
     [Fact]
     public void PracticeMarksRightWrongAndEmptyAnswersAndRestartsFresh()
     {
-        var output = Practise("type done done", "type faire fair", "type faire faire", "type go go", "type go", "show",
+        var output = Practise("type done done", "type faire fair", "type faire faire", "type go", "show",
             "click done LoadScencePlay", "click Canvas Practice", "show");
         var fields = output.Split("scene allVerbs\n")[1];
-        Assert.Contains("  Score \"Score: 20\"\n", fields);
-        Assert.Contains("  done input \"done\" green\n", fields);
+        Assert.Contains("  Score \"Score: 10\"\n", fields);
+        Assert.Contains("  done input \"done\" green locked\n", fields);
         Assert.Contains(string.Concat(Enumerable.Repeat("vibrate\n", 10)) + "faire is locked and takes no typing\n", output);
         Assert.Contains("  faire input \"fair\" red locked\n", fields);
         Assert.Contains("  go input \"\" white\n", fields);
@@ -38,13 +39,14 @@ public class VerbTests
     }
 
     [Fact]
-    public void OnlyDidLocksAfterARightAnswerAndOtherSpellingsCount()
+    public void RightAnswersLockTheirFieldAndScoreOnce()
     {
         var output = Practise("type did did", "type done done", "type done done", "type reveiller réveiller", "type did did", "show");
+        Assert.Contains("done is locked and takes no typing\n", output);
         Assert.Contains("did is locked and takes no typing\n", output);
-        Assert.Contains("  Score \"Score: 40\"\n", output);
-        Assert.Contains("  did input \"did\" green locked\n  done input \"done\" green\n", output);
-        Assert.Contains("  reveiller input \"réveiller\" green\n", output);
+        Assert.Contains("  Score \"Score: 30\"\n", output);
+        Assert.Contains("  did input \"did\" green locked\n  done input \"done\" green locked\n", output);
+        Assert.Contains("  reveiller input \"réveiller\" green locked\n", output);
     }
 
     // Each other spelling counts in the field of its own verb, and turns any other field red.
@@ -60,7 +62,7 @@ public class VerbTests
         foreach (var pair in own)
         {
             var words = pair.Split(' ');
-            Assert.Contains("  " + words[0] + " input \"" + words[1] + "\" green\n", output);
+            Assert.Contains("  " + words[0] + " input \"" + words[1] + "\" green locked\n", output);
         }
         for (var i = 0; i < alternatives.Length; i++)
         {
@@ -72,14 +74,13 @@ public class VerbTests
     [Fact]
     public void RewardsStartHiddenAndShowAt240And540()
     {
-        var answers = Enumerable.Repeat("type done done", 23).ToList();
-        answers.Add("show");
-        answers.Add("type done done");
-        answers.Add("show");
-        answers.AddRange(Enumerable.Repeat("type done done", 29));
-        answers.Add("show");
-        answers.Add("type done done");
-        answers.Add("show");
+        // Each field, named by the word that it expects, scores once.
+        var fields = Regex.Matches(Practise("show"), "^  (\\S+) input", RegexOptions.Multiline).Select(match => match.Groups[1].Value);
+        var answers = fields.Take(54).Select(word => "type " + word + " " + word).ToList();
+        answers.Insert(54, "show");
+        answers.Insert(53, "show");
+        answers.Insert(24, "show");
+        answers.Insert(23, "show");
         var shows = Practise(answers.ToArray()).Split("scene allVerbs\n");
         Assert.Contains("  Score \"Score: 230\"\n  Canvas\n", shows[1]);
         Assert.Contains("  Score \"Score: 240\"\n  Reward1\n  Canvas\n", shows[2]);
