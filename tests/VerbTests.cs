@@ -54,11 +54,12 @@ public class VerbTests
     public void OtherSpellingsCountOnlyInTheirOwnField()
     {
         string[] own = { "borne born", "bidden bid", "burnt burned", "dessiner tirer", "reveiller réveiller", "ecrire écrire",
-            "etre être", "preter prêter", "dechirer déchirer", "epeler épeler", "thrown thrown" };
+            "etre être", "preter prêter", "dechirer déchirer", "epeler épeler" };
         string[] others = { "did", "done", "faire", "go", "gone", "aller", "bit", "bite", "mordre", "send", "sent" };
-        var alternatives = own.Take(10).Select(pair => pair.Split(' ')[1]).Append("orthographier").ToArray();
-        var output = Practise(own.Select(pair => "type " + pair)
+        var alternatives = own.Select(pair => pair.Split(' ')[1]).Append("orthographier").ToArray();
+        var output = Practise(own.Select(pair => "type " + pair).Append("type thrown thrown")
             .Concat(alternatives.Select((word, i) => "type " + others[i] + " " + word)).Append("show").ToArray());
+        Assert.Contains("  thrown input \"thrown\" green locked\n", output);
         foreach (var pair in own)
         {
             var words = pair.Split(' ');
