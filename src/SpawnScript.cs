@@ -42,7 +42,7 @@ public class SpawnScript : MonoBehaviour
             {
                 Instantiate(men, new Vector3(222f, 2.565f, 104f), Quaternion.Euler(0f, -90.609f, 0f));
             }
-            // Point 3 is used only when "pos" is 3. No script here sets that value.
+            // Point 3 is set by VerbScript, the verb-corner entrance.
             if (pos == 3)
             {
                 Instantiate(men, new Vector3(167.1f, 1.106f, 134.68f), Quaternion.Euler(0f, 155.954f, 0f));

@@ -7,7 +7,7 @@ public class VerbScript : MonoBehaviour
     {
         if (other.CompareTag("Player"))
         {
-            // Saved before loading so VerbScene can read the return position.
+            // Saved before loading so level1 spawns the player at point 3 on return.
             PlayerPrefs.SetInt("pos", 3);
             SceneManager.LoadScene("VerbScene");
 
