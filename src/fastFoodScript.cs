@@ -57,8 +57,8 @@ public class fastFoodScript : MonoBehaviour
         index1 = btn1.GetComponent<button1>().index;
         index2 = btn2.GetComponent<button2>().index;
         index3 = btn3.GetComponent<button3>().index;
-        // The conditions below are not exclusive, so several can match in one frame and the later
-        // block overwrites the texts and "answer".
+        // Each stage below matches its own set of the four indexes, so at most one block runs
+        // in a frame.
         if (index == 0 && index1 == -1 && index2 == -1 && index3 == -1)
         {
             // Runs every frame while this stage holds; isPlaying stops the clip from replaying

@@ -74,8 +74,6 @@ public class petShopScript : MonoBehaviour
             button2.text = badAnswers[2];
             button3.text = badAnswers[3];
         }
-        // When index3 is -1, this block and the index2 == 1 block below can both match; the later
-        // one wins the texts and "answer".
         if (index3 == -1 && index == 0 && index1 == 0 && index2 == 0)
         {
             StartCoroutine(playSnd3());
